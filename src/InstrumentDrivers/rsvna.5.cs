@@ -3669,15 +3669,15 @@ namespace InstrumentDrivers
 			System.Int32 Attribute_ID,
 			out System.UInt16 Attribute_Value);
 		/// <summary>
-		/// Attribute_Value is declared as out HandleRef, not out IntPtr, so what comes back is the
-		/// marshalled struct value.
+		/// Attribute_Value is declared as out IntPtr, not out HandleRef, since a HandleRef cannot be
+		/// marshalled by reference; what comes back is the raw session handle.
 		/// </summary>
 		[DllImport("rsvna_64.dll", EntryPoint="rsvna_GetAttributeViSession", CallingConvention=CallingConvention.StdCall)]
 		public static extern int GetAttributeViSession(
 			HandleRef Instrument_Handle,
 			string Channel_Name,
 			System.Int32 Attribute_ID,
-			out HandleRef Attribute_Value);
+			out IntPtr Attribute_Value);
 		/// <summary>
 		/// Attribute_ID is unsigned in the two repeated-capability functions but signed in the
 		/// Get/SetAttribute functions. The value passed must fit both types.
