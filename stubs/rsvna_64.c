@@ -2,7 +2,7 @@
  * Stand-in for the native instrument driver rsvna_64.dll and one simulated network analyser
  * behind it, for running the program where neither exists. Built as librsvna_64.so, which Mono
  * loads for [DllImport("rsvna_64.dll")]. It holds only the entry points that the main window
- * reaches, with the signatures of the P/Invoke declarations in src/InstrumentDrivers/rsvna.5.cs.
+ * reaches, with the signatures of the P/Invoke declarations in src/InstrumentDrivers/rsvna.PInvoke.cs.
  *
  * The analyser keeps its settings (SCPI header -> value) and its error queue for the life of the
  * process, across sessions, as a real instrument does. Every reply comes from what was written,
