@@ -16,9 +16,9 @@ namespace InstrumentDrivers
             // The status code from the native call goes to TestForError before it is returned, so
             // any error handling there runs before the caller sees the code. Every wrapper in this
             // class follows the same pattern: call, check, return.
-            int ret_val_1 = PInvoke.StartAGCLearningSweep(_handle,Channel);
-            PInvoke.TestForError(_handle, ret_val_1);
-            return ret_val_1;
+            int coreStatus = PInvoke.StartAGCLearningSweep(_handle,Channel);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : SaveAGCLearningResults
@@ -30,9 +30,9 @@ namespace InstrumentDrivers
         {
             // The results saved here come from the learning sweep that StartAGCLearningSweep
             // starts on the same channel.
-            int ret_val_2 = PInvoke.SaveAGCLearningResults(_handle,Channel);
-            PInvoke.TestForError(_handle, ret_val_2);
-            return ret_val_2;
+            int coreStatus = PInvoke.SaveAGCLearningResults(_handle,Channel);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMixerNumberOfStages
@@ -45,9 +45,9 @@ namespace InstrumentDrivers
         {
             // The stage count is passed through unchanged. ConfigureMixerLO and
             // ConfigureMixerConversion then address individual stages by number.
-            int ret_val_3 = PInvoke.ConfigureMixerNumberOfStages(_handle,Channel,Mixer_Stages);
-            PInvoke.TestForError(_handle, ret_val_3);
-            return ret_val_3;
+            int coreStatus = PInvoke.ConfigureMixerNumberOfStages(_handle,Channel,Mixer_Stages);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMixerPorts
@@ -61,9 +61,9 @@ namespace InstrumentDrivers
         {
             // Both port numbers go to the driver in the order RF, then IF. Swapping the arguments
             // does not fail here; it only configures the opposite ports.
-            int ret_val_4 = PInvoke.ConfigureMixerPorts(_handle,Channel,RF_Port,IF_Port);
-            PInvoke.TestForError(_handle, ret_val_4);
-            return ret_val_4;
+            int coreStatus = PInvoke.ConfigureMixerPorts(_handle,Channel,RF_Port,IF_Port);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMixerLO
@@ -78,9 +78,9 @@ namespace InstrumentDrivers
         {
             // Stage, Source and Port are passed exactly as given. No range check happens in this
             // wrapper.
-            int ret_val_5 = PInvoke.ConfigureMixerLO(_handle,Channel,Stage,Source,Port);
-            PInvoke.TestForError(_handle, ret_val_5);
-            return ret_val_5;
+            int coreStatus = PInvoke.ConfigureMixerLO(_handle,Channel,Stage,Source,Port);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMixerFrequency
@@ -95,9 +95,9 @@ namespace InstrumentDrivers
         {
             // Type comes before Port in this call. ConfigureMixerPower takes Port before Type, so
             // the two calls are easy to mix up.
-            int ret_val_6 = PInvoke.ConfigureMixerFrequency(_handle,Channel,Type,Port,Fixed_Frequency);
-            PInvoke.TestForError(_handle, ret_val_6);
-            return ret_val_6;
+            int coreStatus = PInvoke.ConfigureMixerFrequency(_handle,Channel,Type,Port,Fixed_Frequency);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMixerPower
@@ -111,9 +111,9 @@ namespace InstrumentDrivers
         public int ConfigureMixerPower(int Channel, int Port, int Type, double Fixed_Power)
         {
             // Port comes before Type here, which is the reverse of ConfigureMixerFrequency.
-            int ret_val_7 = PInvoke.ConfigureMixerPower(_handle,Channel,Port,Type,Fixed_Power);
-            PInvoke.TestForError(_handle, ret_val_7);
-            return ret_val_7;
+            int coreStatus = PInvoke.ConfigureMixerPower(_handle,Channel,Port,Type,Fixed_Power);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMixerInputSignal
@@ -124,9 +124,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureMixerInputSignal(int Channel, int Input_Signal)
         {
-            int ret_val_8 = PInvoke.ConfigureMixerInputSignal(_handle,Channel,Input_Signal);
-            PInvoke.TestForError(_handle, ret_val_8);
-            return ret_val_8;
+            int coreStatus = PInvoke.ConfigureMixerInputSignal(_handle,Channel,Input_Signal);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMixerMultiplication
@@ -141,9 +141,9 @@ namespace InstrumentDrivers
         {
             // Numerator and Denominator are passed as separate integers and are never reduced or
             // checked here. A zero denominator reaches the driver unchanged.
-            int ret_val_9 = PInvoke.ConfigureMixerMultiplication(_handle,Channel,Port,Numerator,Denominator);
-            PInvoke.TestForError(_handle, ret_val_9);
-            return ret_val_9;
+            int coreStatus = PInvoke.ConfigureMixerMultiplication(_handle,Channel,Port,Numerator,Denominator);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMixerConversion
@@ -155,9 +155,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureMixerConversion(int Channel, int Stage, int Frequency_Conversion_Mode)
         {
-            int ret_val_10 = PInvoke.ConfigureMixerConversion(_handle,Channel,Stage,Frequency_Conversion_Mode);
-            PInvoke.TestForError(_handle, ret_val_10);
-            return ret_val_10;
+            int coreStatus = PInvoke.ConfigureMixerConversion(_handle,Channel,Stage,Frequency_Conversion_Mode);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureIntermodulationState
@@ -171,9 +171,9 @@ namespace InstrumentDrivers
             // Convert.ToUInt16 turns the bool into 1 for true and 0 for false, which is the
             // numeric flag the native call expects. The same conversion is used for every bool
             // argument in this class.
-            int ret_val_11 = PInvoke.ConfigureIntermodulationState(_handle,Channel,Convert.ToUInt16(Enable));
-            PInvoke.TestForError(_handle, ret_val_11);
-            return ret_val_11;
+            int coreStatus = PInvoke.ConfigureIntermodulationState(_handle,Channel,Convert.ToUInt16(Enable));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureIntermodulationSourcePort
@@ -186,9 +186,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureIntermodulationSourcePort(int Channel, int Configure, int Source, int Port)
         {
-            int ret_val_12 = PInvoke.ConfigureIntermodulationSourcePort(_handle,Channel,Configure,Source,Port);
-            PInvoke.TestForError(_handle, ret_val_12);
-            return ret_val_12;
+            int coreStatus = PInvoke.ConfigureIntermodulationSourcePort(_handle,Channel,Configure,Source,Port);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureIntermodulationReceivePort
@@ -199,9 +199,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureIntermodulationReceivePort(int Channel, int Port)
         {
-            int ret_val_13 = PInvoke.ConfigureIntermodulationReceivePort(_handle,Channel,Port);
-            PInvoke.TestForError(_handle, ret_val_13);
-            return ret_val_13;
+            int coreStatus = PInvoke.ConfigureIntermodulationReceivePort(_handle,Channel,Port);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureIntermodulationCalSourcePort
@@ -214,9 +214,9 @@ namespace InstrumentDrivers
         {
             // Unlike the other intermodulation port calls, the source port here is passed as a
             // string rather than an integer, and it goes to the driver as given.
-            int ret_val_14 = PInvoke.ConfigureIntermodulationCalSourcePort(_handle,Channel,Source_Port);
-            PInvoke.TestForError(_handle, ret_val_14);
-            return ret_val_14;
+            int coreStatus = PInvoke.ConfigureIntermodulationCalSourcePort(_handle,Channel,Source_Port);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureIntermodulationTwoToneSignalSource
@@ -227,9 +227,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureIntermodulationTwoToneSignalSource(int Channel, int Source)
         {
-            int ret_val_15 = PInvoke.ConfigureIntermodulationTwoToneSignalSource(_handle,Channel,Source);
-            PInvoke.TestForError(_handle, ret_val_15);
-            return ret_val_15;
+            int coreStatus = PInvoke.ConfigureIntermodulationTwoToneSignalSource(_handle,Channel,Source);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureIntermodulationOrderState
@@ -243,9 +243,9 @@ namespace InstrumentDrivers
         {
             // Each intermodulation order is switched on or off separately. The order number and
             // the flag (1 or 0) are forwarded together.
-            int ret_val_16 = PInvoke.ConfigureIntermodulationOrderState(_handle,Channel,IM_Order,Convert.ToUInt16(Enable));
-            PInvoke.TestForError(_handle, ret_val_16);
-            return ret_val_16;
+            int coreStatus = PInvoke.ConfigureIntermodulationOrderState(_handle,Channel,IM_Order,Convert.ToUInt16(Enable));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureIntermodulationMaximumOrder
@@ -256,9 +256,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureIntermodulationMaximumOrder(int Channel, int Maximum_Order)
         {
-            int ret_val_17 = PInvoke.ConfigureIntermodulationMaximumOrder(_handle,Channel,Maximum_Order);
-            PInvoke.TestForError(_handle, ret_val_17);
-            return ret_val_17;
+            int coreStatus = PInvoke.ConfigureIntermodulationMaximumOrder(_handle,Channel,Maximum_Order);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureIntermodulationToneDistance
@@ -270,9 +270,9 @@ namespace InstrumentDrivers
         public int ConfigureIntermodulationToneDistance(int Channel, double Tone_Distance)
         {
             // The tone distance is forwarded as a double, unchanged.
-            int ret_val_18 = PInvoke.ConfigureIntermodulationToneDistance(_handle,Channel,Tone_Distance);
-            PInvoke.TestForError(_handle, ret_val_18);
-            return ret_val_18;
+            int coreStatus = PInvoke.ConfigureIntermodulationToneDistance(_handle,Channel,Tone_Distance);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ResetIntermodulation
@@ -282,9 +282,9 @@ namespace InstrumentDrivers
          */
         public int ResetIntermodulation(int Channel)
         {
-            int ret_val_19 = PInvoke.ResetIntermodulation(_handle,Channel);
-            PInvoke.TestForError(_handle, ret_val_19);
-            return ret_val_19;
+            int coreStatus = PInvoke.ResetIntermodulation(_handle,Channel);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureTriggerSource
@@ -295,9 +295,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureTriggerSource(int Channel, int Trigger_Source)
         {
-            int ret_val_20 = PInvoke.ConfigureTriggerSource(_handle,Channel,Trigger_Source);
-            PInvoke.TestForError(_handle, ret_val_20);
-            return ret_val_20;
+            int coreStatus = PInvoke.ConfigureTriggerSource(_handle,Channel,Trigger_Source);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureTriggerSettings
@@ -312,9 +312,9 @@ namespace InstrumentDrivers
         {
             // Delay is a double, while the sequence and slope/level selectors are integers. The
             // argument order must match the native signature exactly.
-            int ret_val_21 = PInvoke.ConfigureTriggerSettings(_handle,Channel,Trigger_Meas_Sequence,Trigger_Delay,Slope_Level);
-            PInvoke.TestForError(_handle, ret_val_21);
-            return ret_val_21;
+            int coreStatus = PInvoke.ConfigureTriggerSettings(_handle,Channel,Trigger_Meas_Sequence,Trigger_Delay,Slope_Level);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMultipleTriggerSource
@@ -326,9 +326,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureMultipleTriggerSource(int Channel, int Trigger_Meas_Sequence, int Source)
         {
-            int ret_val_22 = PInvoke.ConfigureMultipleTriggerSource(_handle,Channel,Trigger_Meas_Sequence,Source);
-            PInvoke.TestForError(_handle, ret_val_22);
-            return ret_val_22;
+            int coreStatus = PInvoke.ConfigureMultipleTriggerSource(_handle,Channel,Trigger_Meas_Sequence,Source);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMultipleTriggerSlope
@@ -344,9 +344,9 @@ namespace InstrumentDrivers
             // Trigger_Signal comes before Trigger_Meas_Sequence here, unlike
             // ConfigureMultipleTriggerSource and ConfigureMultipleTriggerDelay, where the sequence
             // follows Channel directly.
-            int ret_val_23 = PInvoke.ConfigureMultipleTriggerSlope(_handle,Channel,Trigger_Signal,Trigger_Meas_Sequence,Slope_Level);
-            PInvoke.TestForError(_handle, ret_val_23);
-            return ret_val_23;
+            int coreStatus = PInvoke.ConfigureMultipleTriggerSlope(_handle,Channel,Trigger_Signal,Trigger_Meas_Sequence,Slope_Level);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureMultipleTriggerDelay
@@ -358,9 +358,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureMultipleTriggerDelay(int Channel, int Trigger_Meas_Sequence, double Trigger_Delay)
         {
-            int ret_val_24 = PInvoke.ConfigureMultipleTriggerDelay(_handle,Channel,Trigger_Meas_Sequence,Trigger_Delay);
-            PInvoke.TestForError(_handle, ret_val_24);
-            return ret_val_24;
+            int coreStatus = PInvoke.ConfigureMultipleTriggerDelay(_handle,Channel,Trigger_Meas_Sequence,Trigger_Delay);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureAUXTriggerOutEnable
@@ -373,9 +373,9 @@ namespace InstrumentDrivers
         public int ConfigureAUXTriggerOutEnable(int Channel, int Connector, bool Enable)
         {
             // Enable is sent as 1 or 0 for the given connector only.
-            int ret_val_25 = PInvoke.ConfigureAUXTriggerOutEnable(_handle,Channel,Connector,Convert.ToUInt16(Enable));
-            PInvoke.TestForError(_handle, ret_val_25);
-            return ret_val_25;
+            int coreStatus = PInvoke.ConfigureAUXTriggerOutEnable(_handle,Channel,Connector,Convert.ToUInt16(Enable));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureAUXTriggerOut
@@ -391,9 +391,9 @@ namespace InstrumentDrivers
         public int ConfigureAUXTriggerOut(int Channel, int Connector, int Polarity, int Position, bool Per_Point, double Duration)
         {
             // Per_Point is sent as 1 or 0 in the fifth position, between Position and Duration.
-            int ret_val_26 = PInvoke.ConfigureAUXTriggerOut(_handle,Channel,Connector,Polarity,Position,Convert.ToUInt16(Per_Point),Duration);
-            PInvoke.TestForError(_handle, ret_val_26);
-            return ret_val_26;
+            int coreStatus = PInvoke.ConfigureAUXTriggerOut(_handle,Channel,Connector,Polarity,Position,Convert.ToUInt16(Per_Point),Duration);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureOffsetDelay
@@ -407,9 +407,9 @@ namespace InstrumentDrivers
         {
             // The offset setters (delay, electrical length, mechanical length, permittivity) each
             // take Channel and Port followed by one double.
-            int ret_val_27 = PInvoke.ConfigureOffsetDelay(_handle,Channel,Port,Delay);
-            PInvoke.TestForError(_handle, ret_val_27);
-            return ret_val_27;
+            int coreStatus = PInvoke.ConfigureOffsetDelay(_handle,Channel,Port,Delay);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureOffsetElectricalLength
@@ -421,9 +421,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureOffsetElectricalLength(int Channel, int Port, double Electrical_Length)
         {
-            int ret_val_28 = PInvoke.ConfigureOffsetElectricalLength(_handle,Channel,Port,Electrical_Length);
-            PInvoke.TestForError(_handle, ret_val_28);
-            return ret_val_28;
+            int coreStatus = PInvoke.ConfigureOffsetElectricalLength(_handle,Channel,Port,Electrical_Length);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureOffsetMechanicalLength
@@ -435,9 +435,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureOffsetMechanicalLength(int Channel, int Port, double Mechanical_Length)
         {
-            int ret_val_29 = PInvoke.ConfigureOffsetMechanicalLength(_handle,Channel,Port,Mechanical_Length);
-            PInvoke.TestForError(_handle, ret_val_29);
-            return ret_val_29;
+            int coreStatus = PInvoke.ConfigureOffsetMechanicalLength(_handle,Channel,Port,Mechanical_Length);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureOffsetPermittivity
@@ -449,9 +449,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureOffsetPermittivity(int Channel, int Port, double Permittivity)
         {
-            int ret_val_30 = PInvoke.ConfigureOffsetPermittivity(_handle,Channel,Port,Permittivity);
-            PInvoke.TestForError(_handle, ret_val_30);
-            return ret_val_30;
+            int coreStatus = PInvoke.ConfigureOffsetPermittivity(_handle,Channel,Port,Permittivity);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureOneWayLoss
@@ -468,9 +468,9 @@ namespace InstrumentDrivers
             // The three doubles go to the driver in the order: loss at DC, loss at frequency, then
             // the frequency that loss refers to. Reordering them silently changes the meaning of
             // the values.
-            int ret_val_31 = PInvoke.ConfigureOneWayLoss(_handle,Channel,Port,Loss_At_DC,Loss_At_Frequency,Frequency_For_Loss);
-            PInvoke.TestForError(_handle, ret_val_31);
-            return ret_val_31;
+            int coreStatus = PInvoke.ConfigureOneWayLoss(_handle,Channel,Port,Loss_At_DC,Loss_At_Frequency,Frequency_For_Loss);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : AutoLength
@@ -481,9 +481,9 @@ namespace InstrumentDrivers
          */
         public int AutoLength(int Channel, int Port)
         {
-            int ret_val_32 = PInvoke.AutoLength(_handle,Channel,Port);
-            PInvoke.TestForError(_handle, ret_val_32);
-            return ret_val_32;
+            int coreStatus = PInvoke.AutoLength(_handle,Channel,Port);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : AutoLengthAndLoss
@@ -494,9 +494,9 @@ namespace InstrumentDrivers
          */
         public int AutoLengthAndLoss(int Channel, int Port)
         {
-            int ret_val_33 = PInvoke.AutoLengthAndLoss(_handle,Channel,Port);
-            PInvoke.TestForError(_handle, ret_val_33);
-            return ret_val_33;
+            int coreStatus = PInvoke.AutoLengthAndLoss(_handle,Channel,Port);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ResetOffsets
@@ -507,9 +507,9 @@ namespace InstrumentDrivers
         public int ResetOffsets(int Channel)
         {
             // This acts on the whole channel, with no port argument.
-            int ret_val_34 = PInvoke.ResetOffsets(_handle,Channel);
-            PInvoke.TestForError(_handle, ret_val_34);
-            return ret_val_34;
+            int coreStatus = PInvoke.ResetOffsets(_handle,Channel);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureOffsetCompensation
@@ -522,9 +522,9 @@ namespace InstrumentDrivers
         public int ConfigureOffsetCompensation(int Channel, int Port, bool Compensation)
         {
             // Compensation is sent as 1 or 0 for the given port.
-            int ret_val_35 = PInvoke.ConfigureOffsetCompensation(_handle,Channel,Port,Convert.ToUInt16(Compensation));
-            PInvoke.TestForError(_handle, ret_val_35);
-            return ret_val_35;
+            int coreStatus = PInvoke.ConfigureOffsetCompensation(_handle,Channel,Port,Convert.ToUInt16(Compensation));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkSingleEndedState
@@ -539,9 +539,9 @@ namespace InstrumentDrivers
         {
             // Single-ended calls address a physical port number, while the balanced and
             // differential-match calls address a logical port number.
-            int ret_val_36 = PInvoke.ConfigureVirtualNetworkSingleEndedState(_handle,Channel,Function_Type,Physical_Port_Number,Convert.ToUInt16(State));
-            PInvoke.TestForError(_handle, ret_val_36);
-            return ret_val_36;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkSingleEndedState(_handle,Channel,Function_Type,Physical_Port_Number,Convert.ToUInt16(State));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkSingleEndedPort
@@ -557,9 +557,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkSingleEndedPort(int Channel, int Function_Type, int Physical_Port_Number, int Parameter_Type, int Parameter_Number, int Circuit_Model, double Value)
         {
-            int ret_val_37 = PInvoke.ConfigureVirtualNetworkSingleEndedPort(_handle,Channel,Function_Type,Physical_Port_Number,Parameter_Type,Parameter_Number,Circuit_Model,Value);
-            PInvoke.TestForError(_handle, ret_val_37);
-            return ret_val_37;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkSingleEndedPort(_handle,Channel,Function_Type,Physical_Port_Number,Parameter_Type,Parameter_Number,Circuit_Model,Value);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkSingleEndedData
@@ -575,9 +575,9 @@ namespace InstrumentDrivers
         {
             // Block_Data is handed to the native call as it is. No length or size argument goes
             // with it, so the array itself carries the count.
-            int ret_val_38 = PInvoke.ConfigureVirtualNetworkSingleEndedData(_handle,Channel,Function_Type,Physical_Port_Number,Interchange,Block_Data);
-            PInvoke.TestForError(_handle, ret_val_38);
-            return ret_val_38;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkSingleEndedData(_handle,Channel,Function_Type,Physical_Port_Number,Interchange,Block_Data);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkSingleEndedCircuitModel
@@ -590,9 +590,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkSingleEndedCircuitModel(int Channel, int Function_Type, int Physical_Port_Number, int Circuit_Model)
         {
-            int ret_val_39 = PInvoke.ConfigureVirtualNetworkSingleEndedCircuitModel(_handle,Channel,Function_Type,Physical_Port_Number,Circuit_Model);
-            PInvoke.TestForError(_handle, ret_val_39);
-            return ret_val_39;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkSingleEndedCircuitModel(_handle,Channel,Function_Type,Physical_Port_Number,Circuit_Model);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : LoadSingleEndedPortCircuitModelData
@@ -607,9 +607,9 @@ namespace InstrumentDrivers
         {
             // File_Name is passed as given. Whether the path is resolved on the instrument or
             // locally is left to the driver.
-            int ret_val_40 = PInvoke.LoadSingleEndedPortCircuitModelData(_handle,Channel,Function_Type,Physical_Port_Number,File_Name);
-            PInvoke.TestForError(_handle, ret_val_40);
-            return ret_val_40;
+            int coreStatus = PInvoke.LoadSingleEndedPortCircuitModelData(_handle,Channel,Function_Type,Physical_Port_Number,File_Name);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkABalancedState
@@ -622,9 +622,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkABalancedState(int Channel, int Function_Type, int Logical_Port_Number, bool State)
         {
-            int ret_val_41 = PInvoke.ConfigureVirtualNetworkABalancedState(_handle,Channel,Function_Type,Logical_Port_Number,Convert.ToUInt16(State));
-            PInvoke.TestForError(_handle, ret_val_41);
-            return ret_val_41;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkABalancedState(_handle,Channel,Function_Type,Logical_Port_Number,Convert.ToUInt16(State));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkBalancedPort
@@ -640,9 +640,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkBalancedPort(int Channel, int Function_Type, int Logical_Port_Number, int Parameter_Type, int Parameter_Number, int Circuit_Model, double Value)
         {
-            int ret_val_42 = PInvoke.ConfigureVirtualNetworkBalancedPort(_handle,Channel,Function_Type,Logical_Port_Number,Parameter_Type,Parameter_Number,Circuit_Model,Value);
-            PInvoke.TestForError(_handle, ret_val_42);
-            return ret_val_42;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkBalancedPort(_handle,Channel,Function_Type,Logical_Port_Number,Parameter_Type,Parameter_Number,Circuit_Model,Value);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkBalancedData
@@ -659,9 +659,9 @@ namespace InstrumentDrivers
         {
             // Port_Assignment sits before Interchange, which is the only difference from the
             // single-ended data call.
-            int ret_val_43 = PInvoke.ConfigureVirtualNetworkBalancedData(_handle,Channel,Function_Type,Logical_Port_Number,Port_Assignment,Interchange,Block_Data);
-            PInvoke.TestForError(_handle, ret_val_43);
-            return ret_val_43;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkBalancedData(_handle,Channel,Function_Type,Logical_Port_Number,Port_Assignment,Interchange,Block_Data);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkBalancedCircuitModel
@@ -674,9 +674,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkBalancedCircuitModel(int Channel, int Function_Type, int Logical_Port_Number, int Circuit_Model)
         {
-            int ret_val_44 = PInvoke.ConfigureVirtualNetworkBalancedCircuitModel(_handle,Channel,Function_Type,Logical_Port_Number,Circuit_Model);
-            PInvoke.TestForError(_handle, ret_val_44);
-            return ret_val_44;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkBalancedCircuitModel(_handle,Channel,Function_Type,Logical_Port_Number,Circuit_Model);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : LoadBalancedPortCircuitModelData
@@ -690,9 +690,9 @@ namespace InstrumentDrivers
          */
         public int LoadBalancedPortCircuitModelData(int Channel, int Function_Type, int Logical_Port_Number, string File_Name, int Parameter)
         {
-            int ret_val_45 = PInvoke.LoadBalancedPortCircuitModelData(_handle,Channel,Function_Type,Logical_Port_Number,File_Name,Parameter);
-            PInvoke.TestForError(_handle, ret_val_45);
-            return ret_val_45;
+            int coreStatus = PInvoke.LoadBalancedPortCircuitModelData(_handle,Channel,Function_Type,Logical_Port_Number,File_Name,Parameter);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DefineVirtualNetworkPortSet
@@ -709,9 +709,9 @@ namespace InstrumentDrivers
             // Array_Size is passed as given and is not taken from Ports.Length, so the caller has
             // to keep the two consistent. The same applies to DefineVirtualNetworkPortPair and to
             // the fixture compensation calls.
-            int ret_val_46 = PInvoke.DefineVirtualNetworkPortSet(_handle,Channel,Function_Type,Port_Set,Array_Size,Ports);
-            PInvoke.TestForError(_handle, ret_val_46);
-            return ret_val_46;
+            int coreStatus = PInvoke.DefineVirtualNetworkPortSet(_handle,Channel,Function_Type,Port_Set,Array_Size,Ports);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DefineVirtualNetworkPortPair
@@ -725,9 +725,9 @@ namespace InstrumentDrivers
          */
         public int DefineVirtualNetworkPortPair(int Channel, int Function_Type, int Port_Pair, int Array_Size, int[] Ports)
         {
-            int ret_val_47 = PInvoke.DefineVirtualNetworkPortPair(_handle,Channel,Function_Type,Port_Pair,Array_Size,Ports);
-            PInvoke.TestForError(_handle, ret_val_47);
-            return ret_val_47;
+            int coreStatus = PInvoke.DefineVirtualNetworkPortPair(_handle,Channel,Function_Type,Port_Pair,Array_Size,Ports);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DeleteVirtualNetworkPortPair
@@ -739,9 +739,9 @@ namespace InstrumentDrivers
         public int DeleteVirtualNetworkPortPair(int Channel, int Function_Type)
         {
             // The delete is scoped by channel and function type only, with no port pair index.
-            int ret_val_48 = PInvoke.DeleteVirtualNetworkPortPair(_handle,Channel,Function_Type);
-            PInvoke.TestForError(_handle, ret_val_48);
-            return ret_val_48;
+            int coreStatus = PInvoke.DeleteVirtualNetworkPortPair(_handle,Channel,Function_Type);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkPortPairState
@@ -754,9 +754,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkPortPairState(int Channel, int Function_Type, int Port_Pair, bool State)
         {
-            int ret_val_49 = PInvoke.ConfigureVirtualNetworkPortPairState(_handle,Channel,Function_Type,Port_Pair,Convert.ToUInt16(State));
-            PInvoke.TestForError(_handle, ret_val_49);
-            return ret_val_49;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkPortPairState(_handle,Channel,Function_Type,Port_Pair,Convert.ToUInt16(State));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkPortPair
@@ -772,9 +772,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkPortPair(int Channel, int Function_Type, int Port_Pair, int Parameter_Type, int Parameter_Number, int Circuit_Model, double Value)
         {
-            int ret_val_50 = PInvoke.ConfigureVirtualNetworkPortPair(_handle,Channel,Function_Type,Port_Pair,Parameter_Type,Parameter_Number,Circuit_Model,Value);
-            PInvoke.TestForError(_handle, ret_val_50);
-            return ret_val_50;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkPortPair(_handle,Channel,Function_Type,Port_Pair,Parameter_Type,Parameter_Number,Circuit_Model,Value);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkPortPairCircuitModel
@@ -787,9 +787,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkPortPairCircuitModel(int Channel, int Function_Type, int Port_Pair, int Circuit_Model)
         {
-            int ret_val_51 = PInvoke.ConfigureVirtualNetworkPortPairCircuitModel(_handle,Channel,Function_Type,Port_Pair,Circuit_Model);
-            PInvoke.TestForError(_handle, ret_val_51);
-            return ret_val_51;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkPortPairCircuitModel(_handle,Channel,Function_Type,Port_Pair,Circuit_Model);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : LoadPortPairCircuitModelData
@@ -805,9 +805,9 @@ namespace InstrumentDrivers
         public int LoadPortPairCircuitModelData(int Channel, int Function_Type, int Port_Pair, string File_Name, int Parameter, bool Interchange_Port_Numbers)
         {
             // File_Name comes before Parameter, and the interchange flag goes last as 1 or 0.
-            int ret_val_52 = PInvoke.LoadPortPairCircuitModelData(_handle,Channel,Function_Type,Port_Pair,File_Name,Parameter,Convert.ToUInt16(Interchange_Port_Numbers));
-            PInvoke.TestForError(_handle, ret_val_52);
-            return ret_val_52;
+            int coreStatus = PInvoke.LoadPortPairCircuitModelData(_handle,Channel,Function_Type,Port_Pair,File_Name,Parameter,Convert.ToUInt16(Interchange_Port_Numbers));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkGroundLoopState
@@ -819,9 +819,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkGroundLoopState(int Channel, int Function_Type, bool State)
         {
-            int ret_val_53 = PInvoke.ConfigureVirtualNetworkGroundLoopState(_handle,Channel,Function_Type,Convert.ToUInt16(State));
-            PInvoke.TestForError(_handle, ret_val_53);
-            return ret_val_53;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkGroundLoopState(_handle,Channel,Function_Type,Convert.ToUInt16(State));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkGroundLoop
@@ -835,9 +835,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkGroundLoop(int Channel, int Function_Type, int Parameter_Type, int Circuit_Model, double Ground_Loop_Value)
         {
-            int ret_val_54 = PInvoke.ConfigureVirtualNetworkGroundLoop(_handle,Channel,Function_Type,Parameter_Type,Circuit_Model,Ground_Loop_Value);
-            PInvoke.TestForError(_handle, ret_val_54);
-            return ret_val_54;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkGroundLoop(_handle,Channel,Function_Type,Parameter_Type,Circuit_Model,Ground_Loop_Value);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkGroundLoopCircuitModel
@@ -849,9 +849,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkGroundLoopCircuitModel(int Channel, int Function_Type, int Circuit_Model)
         {
-            int ret_val_55 = PInvoke.ConfigureVirtualNetworkGroundLoopCircuitModel(_handle,Channel,Function_Type,Circuit_Model);
-            PInvoke.TestForError(_handle, ret_val_55);
-            return ret_val_55;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkGroundLoopCircuitModel(_handle,Channel,Function_Type,Circuit_Model);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : LoadGroundLoopCircuitModelData
@@ -863,9 +863,9 @@ namespace InstrumentDrivers
          */
         public int LoadGroundLoopCircuitModelData(int Channel, int Function_Type, string File_Name)
         {
-            int ret_val_56 = PInvoke.LoadGroundLoopCircuitModelData(_handle,Channel,Function_Type,File_Name);
-            PInvoke.TestForError(_handle, ret_val_56);
-            return ret_val_56;
+            int coreStatus = PInvoke.LoadGroundLoopCircuitModelData(_handle,Channel,Function_Type,File_Name);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkDifferentialMatchState
@@ -878,9 +878,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkDifferentialMatchState(int Channel, int Function_Type, int Logical_Port_Number, bool State)
         {
-            int ret_val_57 = PInvoke.ConfigureVirtualNetworkDifferentialMatchState(_handle,Channel,Function_Type,Logical_Port_Number,Convert.ToUInt16(State));
-            PInvoke.TestForError(_handle, ret_val_57);
-            return ret_val_57;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkDifferentialMatchState(_handle,Channel,Function_Type,Logical_Port_Number,Convert.ToUInt16(State));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkDifferentialMatch
@@ -896,9 +896,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkDifferentialMatch(int Channel, int Function_Type, int Logical_Port_Number, int Parameter_Type, int Parameter_Number, int Circuit_Model, double Value)
         {
-            int ret_val_58 = PInvoke.ConfigureVirtualNetworkDifferentialMatch(_handle,Channel,Function_Type,Logical_Port_Number,Parameter_Type,Parameter_Number,Circuit_Model,Value);
-            PInvoke.TestForError(_handle, ret_val_58);
-            return ret_val_58;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkDifferentialMatch(_handle,Channel,Function_Type,Logical_Port_Number,Parameter_Type,Parameter_Number,Circuit_Model,Value);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkDifferentialMatchData
@@ -912,9 +912,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkDifferentialMatchData(int Channel, int Function_Type, int Logical_Port_Number, int Interchange, double[] Block_Data)
         {
-            int ret_val_59 = PInvoke.ConfigureVirtualNetworkDifferentialMatchData(_handle,Channel,Function_Type,Logical_Port_Number,Interchange,Block_Data);
-            PInvoke.TestForError(_handle, ret_val_59);
-            return ret_val_59;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkDifferentialMatchData(_handle,Channel,Function_Type,Logical_Port_Number,Interchange,Block_Data);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureVirtualNetworkDifferentialMatchCircuitModel
@@ -927,9 +927,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureVirtualNetworkDifferentialMatchCircuitModel(int Channel, int Function_Type, int Logical_Port_Number, int Circuit_Model)
         {
-            int ret_val_60 = PInvoke.ConfigureVirtualNetworkDifferentialMatchCircuitModel(_handle,Channel,Function_Type,Logical_Port_Number,Circuit_Model);
-            PInvoke.TestForError(_handle, ret_val_60);
-            return ret_val_60;
+            int coreStatus = PInvoke.ConfigureVirtualNetworkDifferentialMatchCircuitModel(_handle,Channel,Function_Type,Logical_Port_Number,Circuit_Model);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : LoadDifferentialMatchCircuitModelData
@@ -943,9 +943,9 @@ namespace InstrumentDrivers
          */
         public int LoadDifferentialMatchCircuitModelData(int Channel, int Function_Type, int Logical_Port_Number, string File_Name, bool Interchange_Port_Numbers)
         {
-            int ret_val_61 = PInvoke.LoadDifferentialMatchCircuitModelData(_handle,Channel,Function_Type,Logical_Port_Number,File_Name,Convert.ToUInt16(Interchange_Port_Numbers));
-            PInvoke.TestForError(_handle, ret_val_61);
-            return ret_val_61;
+            int coreStatus = PInvoke.LoadDifferentialMatchCircuitModelData(_handle,Channel,Function_Type,Logical_Port_Number,File_Name,Convert.ToUInt16(Interchange_Port_Numbers));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureFixtureCompensationOffsetCorrection
@@ -957,9 +957,9 @@ namespace InstrumentDrivers
         {
             // This takes no channel argument, so it is not tied to one channel the way the other
             // fixture compensation calls are.
-            int ret_val_62 = PInvoke.ConfigureFixtureCompensationOffsetCorrection(_handle,Offset_Compensation);
-            PInvoke.TestForError(_handle, ret_val_62);
-            return ret_val_62;
+            int coreStatus = PInvoke.ConfigureFixtureCompensationOffsetCorrection(_handle,Offset_Compensation);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ResetFixtureCompensation
@@ -969,9 +969,9 @@ namespace InstrumentDrivers
          */
         public int ResetFixtureCompensation(int Channel)
         {
-            int ret_val_63 = PInvoke.ResetFixtureCompensation(_handle,Channel);
-            PInvoke.TestForError(_handle, ret_val_63);
-            return ret_val_63;
+            int coreStatus = PInvoke.ResetFixtureCompensation(_handle,Channel);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : StartFixtureCompensation
@@ -986,9 +986,9 @@ namespace InstrumentDrivers
         {
             // Array_Size is sent before Terminated_Type here. Import and Export take
             // Terminated_Type first, then Array_Size.
-            int ret_val_64 = PInvoke.StartFixtureCompensation(_handle,Channel,Array_Size,Terminated_Type,Port_Numbers);
-            PInvoke.TestForError(_handle, ret_val_64);
-            return ret_val_64;
+            int coreStatus = PInvoke.StartFixtureCompensation(_handle,Channel,Array_Size,Terminated_Type,Port_Numbers);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ApplyFixtureCompensation
@@ -998,9 +998,9 @@ namespace InstrumentDrivers
          */
         public int ApplyFixtureCompensation(int Channel)
         {
-            int ret_val_65 = PInvoke.ApplyFixtureCompensation(_handle,Channel);
-            PInvoke.TestForError(_handle, ret_val_65);
-            return ret_val_65;
+            int coreStatus = PInvoke.ApplyFixtureCompensation(_handle,Channel);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ImportFixtureCompensation
@@ -1016,9 +1016,9 @@ namespace InstrumentDrivers
         {
             // The argument order here is file, terminated type, size, then ports, which differs
             // from StartFixtureCompensation.
-            int ret_val_66 = PInvoke.ImportFixtureCompensation(_handle,Channel,Fixture_File,Terminated_Type,Array_Size,Port_Numbers);
-            PInvoke.TestForError(_handle, ret_val_66);
-            return ret_val_66;
+            int coreStatus = PInvoke.ImportFixtureCompensation(_handle,Channel,Fixture_File,Terminated_Type,Array_Size,Port_Numbers);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ExportFixtureCompensation
@@ -1032,9 +1032,9 @@ namespace InstrumentDrivers
          */
         public int ExportFixtureCompensation(int Channel, string Fixture_File, int Terminated_Type, int Array_Size, int[] Port_Numbers)
         {
-            int ret_val_67 = PInvoke.ExportFixtureCompensation(_handle,Channel,Fixture_File,Terminated_Type,Array_Size,Port_Numbers);
-            PInvoke.TestForError(_handle, ret_val_67);
-            return ret_val_67;
+            int coreStatus = PInvoke.ExportFixtureCompensation(_handle,Channel,Fixture_File,Terminated_Type,Array_Size,Port_Numbers);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DiagramAreaAdd
@@ -1044,9 +1044,9 @@ namespace InstrumentDrivers
          */
         public int DiagramAreaAdd(int Window)
         {
-            int ret_val_68 = PInvoke.DiagramAreaAdd(_handle,Window);
-            PInvoke.TestForError(_handle, ret_val_68);
-            return ret_val_68;
+            int coreStatus = PInvoke.DiagramAreaAdd(_handle,Window);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DiagramAreaDelete
@@ -1056,9 +1056,9 @@ namespace InstrumentDrivers
          */
         public int DiagramAreaDelete(int Window)
         {
-            int ret_val_69 = PInvoke.DiagramAreaDelete(_handle,Window);
-            PInvoke.TestForError(_handle, ret_val_69);
-            return ret_val_69;
+            int coreStatus = PInvoke.DiagramAreaDelete(_handle,Window);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DiagramAreaMaximize
@@ -1069,9 +1069,9 @@ namespace InstrumentDrivers
          */
         public int DiagramAreaMaximize(int Window, int Diagram_Area)
         {
-            int ret_val_70 = PInvoke.DiagramAreaMaximize(_handle,Window,Diagram_Area);
-            PInvoke.TestForError(_handle, ret_val_70);
-            return ret_val_70;
+            int coreStatus = PInvoke.DiagramAreaMaximize(_handle,Window,Diagram_Area);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DiagramAreaTitle
@@ -1083,9 +1083,9 @@ namespace InstrumentDrivers
          */
         public int DiagramAreaTitle(int Window, bool Title, string Title_String)
         {
-            int ret_val_71 = PInvoke.DiagramAreaTitle(_handle,Window,Convert.ToUInt16(Title),Title_String);
-            PInvoke.TestForError(_handle, ret_val_71);
-            return ret_val_71;
+            int coreStatus = PInvoke.DiagramAreaTitle(_handle,Window,Convert.ToUInt16(Title),Title_String);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DiagramAreaName
@@ -1096,9 +1096,9 @@ namespace InstrumentDrivers
          */
         public int DiagramAreaName(int Window, string Area_Name)
         {
-            int ret_val_72 = PInvoke.DiagramAreaName(_handle,Window,Area_Name);
-            PInvoke.TestForError(_handle, ret_val_72);
-            return ret_val_72;
+            int coreStatus = PInvoke.DiagramAreaName(_handle,Window,Area_Name);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DiagramAreaCatalog
@@ -1113,9 +1113,9 @@ namespace InstrumentDrivers
             // The caller must create Catalog with room for at least Buffer_Size characters,
             // because the native call fills it in place. Buffer_Size comes after the StringBuilder
             // in this method.
-            int ret_val_73 = PInvoke.DiagramAreaCatalog(_handle,Window,Catalog,Buffer_Size);
-            PInvoke.TestForError(_handle, ret_val_73);
-            return ret_val_73;
+            int coreStatus = PInvoke.DiagramAreaCatalog(_handle,Window,Catalog,Buffer_Size);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : TraceDiagramAreaCatalog
@@ -1129,9 +1129,9 @@ namespace InstrumentDrivers
         {
             // Buffer_Size comes before the StringBuilder here, which is the reverse of
             // DiagramAreaCatalog. The caller still sizes Catalog to at least Buffer_Size.
-            int ret_val_74 = PInvoke.TraceDiagramAreaCatalog(_handle,Window,Buffer_Size,Catalog);
-            PInvoke.TestForError(_handle, ret_val_74);
-            return ret_val_74;
+            int coreStatus = PInvoke.TraceDiagramAreaCatalog(_handle,Window,Buffer_Size,Catalog);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureTraceZoom
@@ -1149,9 +1149,9 @@ namespace InstrumentDrivers
         {
             // The edges are passed in the order top, bottom, left, right after the 1 or 0 zoom
             // flag.
-            int ret_val_75 = PInvoke.ConfigureTraceZoom(_handle,Window,Window__Trace_,Convert.ToUInt16(Zoom_State),Top_Edge,Bottom_Edge,Left_Edge,Right_Edge);
-            PInvoke.TestForError(_handle, ret_val_75);
-            return ret_val_75;
+            int coreStatus = PInvoke.ConfigureTraceZoom(_handle,Window,Window__Trace_,Convert.ToUInt16(Zoom_State),Top_Edge,Bottom_Edge,Left_Edge,Right_Edge);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureZoomOverview
@@ -1162,9 +1162,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureZoomOverview(int Window, bool Zoom_Overview_State)
         {
-            int ret_val_76 = PInvoke.ConfigureZoomOverview(_handle,Window,Convert.ToUInt16(Zoom_Overview_State));
-            PInvoke.TestForError(_handle, ret_val_76);
-            return ret_val_76;
+            int coreStatus = PInvoke.ConfigureZoomOverview(_handle,Window,Convert.ToUInt16(Zoom_Overview_State));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureSplitType
@@ -1174,9 +1174,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureSplitType(int Layout_Mode)
         {
-            int ret_val_77 = PInvoke.ConfigureSplitType(_handle,Layout_Mode);
-            PInvoke.TestForError(_handle, ret_val_77);
-            return ret_val_77;
+            int coreStatus = PInvoke.ConfigureSplitType(_handle,Layout_Mode);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureSplitGrid
@@ -1188,9 +1188,9 @@ namespace InstrumentDrivers
         public int ConfigureSplitGrid(int Rows, int Columns)
         {
             // Rows and Columns are forwarded unchanged, with no check that either is positive.
-            int ret_val_78 = PInvoke.ConfigureSplitGrid(_handle,Rows,Columns);
-            PInvoke.TestForError(_handle, ret_val_78);
-            return ret_val_78;
+            int coreStatus = PInvoke.ConfigureSplitGrid(_handle,Rows,Columns);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureLayoutSimplified
@@ -1204,9 +1204,9 @@ namespace InstrumentDrivers
         {
             // Layout_Data is forwarded as a string. Its format is chosen by Layout_Format_Mode,
             // and the driver interprets it.
-            int ret_val_79 = PInvoke.ConfigureLayoutSimplified(_handle,Layout_ID,Layout_Format_Mode,Layout_Data);
-            PInvoke.TestForError(_handle, ret_val_79);
-            return ret_val_79;
+            int coreStatus = PInvoke.ConfigureLayoutSimplified(_handle,Layout_ID,Layout_Format_Mode,Layout_Data);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureLayout
@@ -1216,9 +1216,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureLayout(string Layout_Data)
         {
-            int ret_val_80 = PInvoke.ConfigureLayout(_handle,Layout_Data);
-            PInvoke.TestForError(_handle, ret_val_80);
-            return ret_val_80;
+            int coreStatus = PInvoke.ConfigureLayout(_handle,Layout_Data);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : JoinLayouts
@@ -1230,9 +1230,9 @@ namespace InstrumentDrivers
          */
         public int JoinLayouts(int Main_Layout_ID, int Diagram_Number, int Sub_Layout_ID)
         {
-            int ret_val_81 = PInvoke.JoinLayouts(_handle,Main_Layout_ID,Diagram_Number,Sub_Layout_ID);
-            PInvoke.TestForError(_handle, ret_val_81);
-            return ret_val_81;
+            int coreStatus = PInvoke.JoinLayouts(_handle,Main_Layout_ID,Diagram_Number,Sub_Layout_ID);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureColorScheme
@@ -1242,9 +1242,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureColorScheme(int Color_Scheme)
         {
-            int ret_val_82 = PInvoke.ConfigureColorScheme(_handle,Color_Scheme);
-            PInvoke.TestForError(_handle, ret_val_82);
-            return ret_val_82;
+            int coreStatus = PInvoke.ConfigureColorScheme(_handle,Color_Scheme);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureRGBColor
@@ -1261,9 +1261,9 @@ namespace InstrumentDrivers
         {
             // Red, Green and Blue are doubles. Their range is defined by the driver, not by this
             // wrapper.
-            int ret_val_83 = PInvoke.ConfigureRGBColor(_handle,Element,Red,Green,Blue,Trace_Style,Trace_Width);
-            PInvoke.TestForError(_handle, ret_val_83);
-            return ret_val_83;
+            int coreStatus = PInvoke.ConfigureRGBColor(_handle,Element,Red,Green,Blue,Trace_Style,Trace_Width);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureTraceRGBColor
@@ -1278,9 +1278,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureTraceRGBColor(string Trace_Name, double Red, double Green, double Blue, int Trace_Style, int Trace_Width)
         {
-            int ret_val_84 = PInvoke.ConfigureTraceRGBColor(_handle,Trace_Name,Red,Green,Blue,Trace_Style,Trace_Width);
-            PInvoke.TestForError(_handle, ret_val_84);
-            return ret_val_84;
+            int coreStatus = PInvoke.ConfigureTraceRGBColor(_handle,Trace_Name,Red,Green,Blue,Trace_Style,Trace_Width);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : SaveColorScheme
@@ -1290,9 +1290,9 @@ namespace InstrumentDrivers
          */
         public int SaveColorScheme(string File_Name)
         {
-            int ret_val_85 = PInvoke.SaveColorScheme(_handle,File_Name);
-            PInvoke.TestForError(_handle, ret_val_85);
-            return ret_val_85;
+            int coreStatus = PInvoke.SaveColorScheme(_handle,File_Name);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : RecallColorScheme
@@ -1302,9 +1302,9 @@ namespace InstrumentDrivers
          */
         public int RecallColorScheme(string File_Name)
         {
-            int ret_val_86 = PInvoke.RecallColorScheme(_handle,File_Name);
-            PInvoke.TestForError(_handle, ret_val_86);
-            return ret_val_86;
+            int coreStatus = PInvoke.RecallColorScheme(_handle,File_Name);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigurePresetScope
@@ -1314,9 +1314,9 @@ namespace InstrumentDrivers
          */
         public int ConfigurePresetScope(int Preset_Scope)
         {
-            int ret_val_87 = PInvoke.ConfigurePresetScope(_handle,Preset_Scope);
-            PInvoke.TestForError(_handle, ret_val_87);
-            return ret_val_87;
+            int coreStatus = PInvoke.ConfigurePresetScope(_handle,Preset_Scope);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureRemotePreset
@@ -1327,9 +1327,9 @@ namespace InstrumentDrivers
         public int ConfigureRemotePreset(bool Align__RST_to_User_Def_Preset)
         {
             // The flag is sent as 1 or 0.
-            int ret_val_88 = PInvoke.ConfigureRemotePreset(_handle,Convert.ToUInt16(Align__RST_to_User_Def_Preset));
-            PInvoke.TestForError(_handle, ret_val_88);
-            return ret_val_88;
+            int coreStatus = PInvoke.ConfigureRemotePreset(_handle,Convert.ToUInt16(Align__RST_to_User_Def_Preset));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : FactoryPreset
@@ -1338,9 +1338,9 @@ namespace InstrumentDrivers
         public int FactoryPreset()
         {
             // This takes no arguments beyond the session handle.
-            int ret_val_89 = PInvoke.FactoryPreset(_handle);
-            PInvoke.TestForError(_handle, ret_val_89);
-            return ret_val_89;
+            int coreStatus = PInvoke.FactoryPreset(_handle);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureUserDefinedPreset
@@ -1352,9 +1352,9 @@ namespace InstrumentDrivers
         public int ConfigureUserDefinedPreset(bool User_Defined_Preset, string User_Defined_Preset_File)
         {
             // The file name is sent alongside the flag even when the flag is false.
-            int ret_val_90 = PInvoke.ConfigureUserDefinedPreset(_handle,Convert.ToUInt16(User_Defined_Preset),User_Defined_Preset_File);
-            PInvoke.TestForError(_handle, ret_val_90);
-            return ret_val_90;
+            int coreStatus = PInvoke.ConfigureUserDefinedPreset(_handle,Convert.ToUInt16(User_Defined_Preset),User_Defined_Preset_File);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureUserDefinedPresetCalibration
@@ -1364,9 +1364,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureUserDefinedPresetCalibration(string User_Defined_Preset_Calibration)
         {
-            int ret_val_91 = PInvoke.ConfigureUserDefinedPresetCalibration(_handle,User_Defined_Preset_Calibration);
-            PInvoke.TestForError(_handle, ret_val_91);
-            return ret_val_91;
+            int coreStatus = PInvoke.ConfigureUserDefinedPresetCalibration(_handle,User_Defined_Preset_Calibration);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureCalibrationAutoAveraging
@@ -1376,9 +1376,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureCalibrationAutoAveraging(int Avaraging)
         {
-            int ret_val_92 = PInvoke.ConfigureCalibrationAutoAveraging(_handle,Avaraging);
-            PInvoke.TestForError(_handle, ret_val_92);
-            return ret_val_92;
+            int coreStatus = PInvoke.ConfigureCalibrationAutoAveraging(_handle,Avaraging);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureKeyLock
@@ -1388,9 +1388,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureKeyLock(bool Key_Lockout)
         {
-            int ret_val_93 = PInvoke.ConfigureKeyLock(_handle,Convert.ToUInt16(Key_Lockout));
-            PInvoke.TestForError(_handle, ret_val_93);
-            return ret_val_93;
+            int coreStatus = PInvoke.ConfigureKeyLock(_handle,Convert.ToUInt16(Key_Lockout));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureTouchscreenLock
@@ -1400,9 +1400,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureTouchscreenLock(int Type)
         {
-            int ret_val_94 = PInvoke.ConfigureTouchscreenLock(_handle,Type);
-            PInvoke.TestForError(_handle, ret_val_94);
-            return ret_val_94;
+            int coreStatus = PInvoke.ConfigureTouchscreenLock(_handle,Type);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureUserKeyFunction
@@ -1414,9 +1414,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureUserKeyFunction(int Key, string Label, string Function)
         {
-            int ret_val_95 = PInvoke.ConfigureUserKeyFunction(_handle,Key,Label,Function);
-            PInvoke.TestForError(_handle, ret_val_95);
-            return ret_val_95;
+            int coreStatus = PInvoke.ConfigureUserKeyFunction(_handle,Key,Label,Function);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureRemoteLanguage
@@ -1426,9 +1426,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureRemoteLanguage(int Language)
         {
-            int ret_val_96 = PInvoke.ConfigureRemoteLanguage(_handle,Language);
-            PInvoke.TestForError(_handle, ret_val_96);
-            return ret_val_96;
+            int coreStatus = PInvoke.ConfigureRemoteLanguage(_handle,Language);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureChannelBits
@@ -1441,9 +1441,9 @@ namespace InstrumentDrivers
         public int ConfigureChannelBits(int Channel, string Channel_Bits, int Pin_16___17)
         {
             // Channel_Bits is passed as a string, not an integer.
-            int ret_val_97 = PInvoke.ConfigureChannelBits(_handle,Channel,Channel_Bits,Pin_16___17);
-            PInvoke.TestForError(_handle, ret_val_97);
-            return ret_val_97;
+            int coreStatus = PInvoke.ConfigureChannelBits(_handle,Channel,Channel_Bits,Pin_16___17);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : SaveReport
@@ -1455,9 +1455,9 @@ namespace InstrumentDrivers
         public int SaveReport(int Timeout, string Report_File_Name)
         {
             // Timeout is an integer that comes before the file name.
-            int ret_val_98 = PInvoke.SaveReport(_handle,Timeout,Report_File_Name);
-            PInvoke.TestForError(_handle, ret_val_98);
-            return ret_val_98;
+            int coreStatus = PInvoke.SaveReport(_handle,Timeout,Report_File_Name);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureRemoteLogging
@@ -1467,9 +1467,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureRemoteLogging(bool Remote_Logging)
         {
-            int ret_val_99 = PInvoke.ConfigureRemoteLogging(_handle,Convert.ToUInt16(Remote_Logging));
-            PInvoke.TestForError(_handle, ret_val_99);
-            return ret_val_99;
+            int coreStatus = PInvoke.ConfigureRemoteLogging(_handle,Convert.ToUInt16(Remote_Logging));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureRemoteEncoding
@@ -1479,9 +1479,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureRemoteEncoding(int Encoding)
         {
-            int ret_val_100 = PInvoke.ConfigureRemoteEncoding(_handle,Encoding);
-            PInvoke.TestForError(_handle, ret_val_100);
-            return ret_val_100;
+            int coreStatus = PInvoke.ConfigureRemoteEncoding(_handle,Encoding);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureCalibrationManagerState
@@ -1491,9 +1491,9 @@ namespace InstrumentDrivers
          */
         public int ConfigureCalibrationManagerState(bool State)
         {
-            int ret_val_101 = PInvoke.ConfigureCalibrationManagerState(_handle,Convert.ToUInt16(State));
-            PInvoke.TestForError(_handle, ret_val_101);
-            return ret_val_101;
+            int coreStatus = PInvoke.ConfigureCalibrationManagerState(_handle,Convert.ToUInt16(State));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : ConfigureDisplayUpdate
@@ -1505,9 +1505,9 @@ namespace InstrumentDrivers
         {
             // The flag is sent as 1 or 0. DisplayUpdateOnce is the one-shot counterpart to this
             // setting.
-            int ret_val_102 = PInvoke.ConfigureDisplayUpdate(_handle,Convert.ToUInt16(Display_In_Remote));
-            PInvoke.TestForError(_handle, ret_val_102);
-            return ret_val_102;
+            int coreStatus = PInvoke.ConfigureDisplayUpdate(_handle,Convert.ToUInt16(Display_In_Remote));
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
         /*
          * Function Name        : DisplayUpdateOnce
@@ -1515,9 +1515,9 @@ namespace InstrumentDrivers
          */
         public int DisplayUpdateOnce()
         {
-            int ret_val_103 = PInvoke.DisplayUpdateOnce(_handle);
-            PInvoke.TestForError(_handle, ret_val_103);
-            return ret_val_103;
+            int coreStatus = PInvoke.DisplayUpdateOnce(_handle);
+            PInvoke.TestForError(_handle, coreStatus);
+            return coreStatus;
         }
     }
 }

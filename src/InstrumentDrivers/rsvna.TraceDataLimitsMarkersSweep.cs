@@ -12,9 +12,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int TraceResponseSingleSweepData(int Channel__Trace_, int Sweep_Number, int Array_Size, out int No_of_Values, double[] Trace_Data)
 		{
-			int num = PInvoke.TraceResponseSingleSweepData(_handle, Channel__Trace_, Sweep_Number, Array_Size, out No_of_Values, Trace_Data);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceResponseSingleSweepData(_handle, Channel__Trace_, Sweep_Number, Array_Size, out No_of_Values, Trace_Data);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -23,16 +23,16 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int TraceResponseSingleSweepDataCount(int Channel__Trace_, out int Sweep_Count)
 		{
-			int num = PInvoke.TraceResponseSingleSweepDataCount(_handle, Channel__Trace_, out Sweep_Count);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceResponseSingleSweepDataCount(_handle, Channel__Trace_, out Sweep_Count);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int TraceResponseSingleSweepDataForward(int Channel__Trace_, int Sweep_Number, int Array_Size, out int No_of_Values, double[] Trace_Data)
 		{
-			int num = PInvoke.TraceResponseSingleSweepDataForward(_handle, Channel__Trace_, Sweep_Number, Array_Size, out No_of_Values, Trace_Data);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceResponseSingleSweepDataForward(_handle, Channel__Trace_, Sweep_Number, Array_Size, out No_of_Values, Trace_Data);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -42,9 +42,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int TraceResponseSingleSweepDataFirstLast(int Channel__Trace_, int First_Sweep, int Last_Sweep, int Array_Size, out int No_of_Values, double[] Trace_Data)
 		{
-			int num = PInvoke.TraceResponseSingleSweepDataFirstLast(_handle, Channel__Trace_, First_Sweep, Last_Sweep, Array_Size, out No_of_Values, Trace_Data);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceResponseSingleSweepDataFirstLast(_handle, Channel__Trace_, First_Sweep, Last_Sweep, Array_Size, out No_of_Values, Trace_Data);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -53,16 +53,16 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ArbitraryTraceResponseData(string Trace_Name, int Array_Size, int Data_Format, out int No_of_Values, double[] Trace_Data)
 		{
-			int num = PInvoke.ArbitraryTraceResponseData(_handle, Trace_Name, Array_Size, Data_Format, out No_of_Values, Trace_Data);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ArbitraryTraceResponseData(_handle, Trace_Name, Array_Size, Data_Format, out No_of_Values, Trace_Data);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int TraceStimulusData(int Channel__Trace_, int Array_Size, out int No_of_Values, double[] Trace_Data)
 		{
-			int num = PInvoke.TraceStimulusData(_handle, Channel__Trace_, Array_Size, out No_of_Values, Trace_Data);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceStimulusData(_handle, Channel__Trace_, Array_Size, out No_of_Values, Trace_Data);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -71,30 +71,30 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int WriteMemoryTraceData(int Channel__Trace_, int Data_Format, int No_of_Points, double[] Trace_Data)
 		{
-			int num = PInvoke.WriteMemoryTraceData(_handle, Channel__Trace_, Data_Format, No_of_Points, Trace_Data);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.WriteMemoryTraceData(_handle, Channel__Trace_, Data_Format, No_of_Points, Trace_Data);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int TraceImportData(string Trace_Name, string File_Name)
 		{
-			int num = PInvoke.TraceImportData(_handle, Trace_Name, File_Name);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceImportData(_handle, Trace_Name, File_Name);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int TraceImportDataAutoDistribute(string Trace_Name)
 		{
-			int num = PInvoke.TraceImportDataAutoDistribute(_handle, Trace_Name);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceImportDataAutoDistribute(_handle, Trace_Name);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int TraceExportData(string Trace_Name, string File_Name, int Export_Format, int Export_Data, int Decimal_Separator, int Field_Separator)
 		{
-			int num = PInvoke.TraceExportData(_handle, Trace_Name, File_Name, Export_Format, Export_Data, Decimal_Separator, Field_Separator);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceExportData(_handle, Trace_Name, File_Name, Export_Format, Export_Data, Decimal_Separator, Field_Separator);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -103,9 +103,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int TraceExportDataPorts(int Channel_Number, string File_Name, int Export_Data, int Impedance_Mode, int Port_1, int Port_2, int Port_3, int Port_4)
 		{
-			int num = PInvoke.TraceExportDataPorts(_handle, Channel_Number, File_Name, Export_Data, Impedance_Mode, Port_1, Port_2, Port_3, Port_4);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceExportDataPorts(_handle, Channel_Number, File_Name, Export_Data, Impedance_Mode, Port_1, Port_2, Port_3, Port_4);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -114,9 +114,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int TraceExportDataPortsVariable(int Channel_Number, string File_Name, int Export_Data, int Impedance_Mode, int Array_Size, int[] Ports)
 		{
-			int num = PInvoke.TraceExportDataPortsVariable(_handle, Channel_Number, File_Name, Export_Data, Impedance_Mode, Array_Size, Ports);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.TraceExportDataPortsVariable(_handle, Channel_Number, File_Name, Export_Data, Impedance_Mode, Array_Size, Ports);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -124,9 +124,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ChannelTraceExportData(int Select_Channel, int Channel_Number, string File_Name, int Export_Format, int Export_Data, int Decimal_Separator, int Field_Separator)
 		{
-			int num = PInvoke.ChannelTraceExportData(_handle, Select_Channel, Channel_Number, File_Name, Export_Format, Export_Data, Decimal_Separator, Field_Separator);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ChannelTraceExportData(_handle, Select_Channel, Channel_Number, File_Name, Export_Format, Export_Data, Decimal_Separator, Field_Separator);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ShowLimitLine(int Channel, bool Show_Limit_Line)
@@ -134,58 +134,58 @@ namespace InstrumentDrivers
 			// Convert.ToUInt16 turns the flag into 1 for true and 0 for false, because the native
 			// call takes a 16-bit integer, not a managed bool. Every other bool parameter in this
 			// class is converted the same way.
-			int num = PInvoke.ShowLimitLine(_handle, Channel, Convert.ToUInt16(Show_Limit_Line));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ShowLimitLine(_handle, Channel, Convert.ToUInt16(Show_Limit_Line));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureLimitCheck(int Channel, int Limit_Line, bool Limit_Check, int Horizontal_Position, int Vertical_Position)
 		{
-			int num = PInvoke.ConfigureLimitCheck(_handle, Channel, Limit_Line, Convert.ToUInt16(Limit_Check), Horizontal_Position, Vertical_Position);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureLimitCheck(_handle, Channel, Limit_Line, Convert.ToUInt16(Limit_Check), Horizontal_Position, Vertical_Position);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int QueryLimitCheckResult(int Channel, out int Limit_Check_Result)
 		{
-			int num = PInvoke.QueryLimitCheckResult(_handle, Channel, out Limit_Check_Result);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryLimitCheckResult(_handle, Channel, out Limit_Check_Result);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int QueryGlobalLimitCheckResult(out int Global_Limit_Check)
 		{
-			int num = PInvoke.QueryGlobalLimitCheckResult(_handle, out Global_Limit_Check);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryGlobalLimitCheckResult(_handle, out Global_Limit_Check);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ClearLimitCheckResults(int Channel)
 		{
-			int num = PInvoke.ClearLimitCheckResults(_handle, Channel);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ClearLimitCheckResults(_handle, Channel);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int AddLimitLineSegment(int Channel, int Segment, int Type, double Start_Stimulus, double Stop_Stimulus, double Start_Response, double Stop_Response)
 		{
-			int num = PInvoke.AddLimitLineSegment(_handle, Channel, Segment, Type, Start_Stimulus, Stop_Stimulus, Start_Response, Stop_Response);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.AddLimitLineSegment(_handle, Channel, Segment, Type, Start_Stimulus, Stop_Stimulus, Start_Response, Stop_Response);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int EditLimitLineSegment(int Channel, int Segment, int Type, double Start_Stimulus, double Stop_Stimulus, double Start_Response, double Stop_Response)
 		{
-			int num = PInvoke.EditLimitLineSegment(_handle, Channel, Segment, Type, Start_Stimulus, Stop_Stimulus, Start_Response, Stop_Response);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.EditLimitLineSegment(_handle, Channel, Segment, Type, Start_Stimulus, Stop_Stimulus, Start_Response, Stop_Response);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int QueryLimitLineSegmentCount(int Channel, out int Segment_Count)
 		{
-			int num = PInvoke.QueryLimitLineSegmentCount(_handle, Channel, out Segment_Count);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryLimitLineSegmentCount(_handle, Channel, out Segment_Count);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -195,9 +195,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ReadLimitLineSegmentList(int Channel, int List_Size, out int Segments_Count, int[] Type, double[] Start_Stimulus, double[] Stop_Stimulus, double[] Start_Response, double[] Stop_Response)
 		{
-			int num = PInvoke.ReadLimitLineSegmentList(_handle, Channel, List_Size, out Segments_Count, Type, Start_Stimulus, Stop_Stimulus, Start_Response, Stop_Response);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ReadLimitLineSegmentList(_handle, Channel, List_Size, out Segments_Count, Type, Start_Stimulus, Stop_Stimulus, Start_Response, Stop_Response);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -206,16 +206,16 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int WriteLimitLineSegmentList(int Channel, int List_Size, int Type, double[] Start_Stimulus, double[] Stop_Stimulus, double[] Start_Response, double[] Stop_Response)
 		{
-			int num = PInvoke.WriteLimitLineSegmentList(_handle, Channel, List_Size, Type, Start_Stimulus, Stop_Stimulus, Start_Response, Stop_Response);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.WriteLimitLineSegmentList(_handle, Channel, List_Size, Type, Start_Stimulus, Stop_Stimulus, Start_Response, Stop_Response);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int DeleteLimitLineSegments(int Channel)
 		{
-			int num = PInvoke.DeleteLimitLineSegments(_handle, Channel);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.DeleteLimitLineSegments(_handle, Channel);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -223,16 +223,16 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int RecallLimitLine(string Trace_Name, string File_Name, string S_Parameter, double X_Offset, double Y_Offset, int Type)
 		{
-			int num = PInvoke.RecallLimitLine(_handle, Trace_Name, File_Name, S_Parameter, X_Offset, Y_Offset, Type);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.RecallLimitLine(_handle, Trace_Name, File_Name, S_Parameter, X_Offset, Y_Offset, Type);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int SaveLimitLine(string Trace_Name, string File_Name)
 		{
-			int num = PInvoke.SaveLimitLine(_handle, Trace_Name, File_Name);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.SaveLimitLine(_handle, Trace_Name, File_Name);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -241,58 +241,58 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ImportTraceAsLimitLine(int Channel, int Limit_Line_Type, double Stimulus_Offset, double Response_Offset, string Trace_Name)
 		{
-			int num = PInvoke.ImportTraceAsLimitLine(_handle, Channel, Limit_Line_Type, Stimulus_Offset, Response_Offset, Trace_Name);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ImportTraceAsLimitLine(_handle, Channel, Limit_Line_Type, Stimulus_Offset, Response_Offset, Trace_Name);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureLimitLineTTLPass(int Channel, int Output_No, bool TTL_Output)
 		{
-			int num = PInvoke.ConfigureLimitLineTTLPass(_handle, Channel, Output_No, Convert.ToUInt16(TTL_Output));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureLimitLineTTLPass(_handle, Channel, Output_No, Convert.ToUInt16(TTL_Output));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureHorizontalLine(int Channel, bool Display_Line, double Position)
 		{
-			int num = PInvoke.ConfigureHorizontalLine(_handle, Channel, Convert.ToUInt16(Display_Line), Position);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureHorizontalLine(_handle, Channel, Convert.ToUInt16(Display_Line), Position);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ShowRippleLimits(int Channel, bool Show_Ripple_Limits)
 		{
-			int num = PInvoke.ShowRippleLimits(_handle, Channel, Convert.ToUInt16(Show_Ripple_Limits));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ShowRippleLimits(_handle, Channel, Convert.ToUInt16(Show_Ripple_Limits));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureRippleCheck(int Channel, bool Ripple_Check, int Horizontal_Position, int Vertical_Position)
 		{
-			int num = PInvoke.ConfigureRippleCheck(_handle, Channel, Convert.ToUInt16(Ripple_Check), Horizontal_Position, Vertical_Position);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureRippleCheck(_handle, Channel, Convert.ToUInt16(Ripple_Check), Horizontal_Position, Vertical_Position);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int QueryRippleLimitGlobalCheckResult(int Channel, out int Ripple_Limit_Check_Result)
 		{
-			int num = PInvoke.QueryRippleLimitGlobalCheckResult(_handle, Channel, out Ripple_Limit_Check_Result);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryRippleLimitGlobalCheckResult(_handle, Channel, out Ripple_Limit_Check_Result);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ClearRippleLimitGlobalCheckResult(int Channel)
 		{
-			int num = PInvoke.ClearRippleLimitGlobalCheckResult(_handle, Channel);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ClearRippleLimitGlobalCheckResult(_handle, Channel);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureRippleLimitRangeSegmentCheck(int Channel, int Segment, bool Limit_Check)
 		{
-			int num = PInvoke.ConfigureRippleLimitRangeSegmentCheck(_handle, Channel, Segment, Convert.ToUInt16(Limit_Check));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureRippleLimitRangeSegmentCheck(_handle, Channel, Segment, Convert.ToUInt16(Limit_Check));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -301,9 +301,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int QueryRippleLimitCheckSegmentResult(int Channel, int Segment, out int Fail, out double Limit_Check_Result)
 		{
-			int num = PInvoke.QueryRippleLimitCheckSegmentResult(_handle, Channel, Segment, out Fail, out Limit_Check_Result);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryRippleLimitCheckSegmentResult(_handle, Channel, Segment, out Fail, out Limit_Check_Result);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -312,30 +312,30 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int AddRippleLimitLineRangesSegment(int Channel, int No_of_Values, int[] Type, double[] Start_Stimulus, double[] Stop_Stimulus, double[] Limit)
 		{
-			int num = PInvoke.AddRippleLimitLineRangesSegment(_handle, Channel, No_of_Values, Type, Start_Stimulus, Stop_Stimulus, Limit);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.AddRippleLimitLineRangesSegment(_handle, Channel, No_of_Values, Type, Start_Stimulus, Stop_Stimulus, Limit);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int EditRippleLimitLineSegment(int Channel, int Segment, double Start_Stimulus, double Stop_Stimulus, double Limit)
 		{
-			int num = PInvoke.EditRippleLimitLineSegment(_handle, Channel, Segment, Start_Stimulus, Stop_Stimulus, Limit);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.EditRippleLimitLineSegment(_handle, Channel, Segment, Start_Stimulus, Stop_Stimulus, Limit);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int QueryRippleLimitRangesCount(int Channel, out int Ripple_Limit_Ranges_Count)
 		{
-			int num = PInvoke.QueryRippleLimitRangesCount(_handle, Channel, out Ripple_Limit_Ranges_Count);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryRippleLimitRangesCount(_handle, Channel, out Ripple_Limit_Ranges_Count);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int DeleteAllRippleLimitRanges(int Channel)
 		{
-			int num = PInvoke.DeleteAllRippleLimitRanges(_handle, Channel);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.DeleteAllRippleLimitRanges(_handle, Channel);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -344,16 +344,16 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int SaveRecallRippleLimit(int Operation_to_be_Performed, string Trace_Name, string File_Name)
 		{
-			int num = PInvoke.SaveRecallRippleLimit(_handle, Operation_to_be_Performed, Trace_Name, File_Name);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.SaveRecallRippleLimit(_handle, Operation_to_be_Performed, Trace_Name, File_Name);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ShowCircleLimits(int Channel, bool Show_Circle_Limit_Line)
 		{
-			int num = PInvoke.ShowCircleLimits(_handle, Channel, Convert.ToUInt16(Show_Circle_Limit_Line));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ShowCircleLimits(_handle, Channel, Convert.ToUInt16(Show_Circle_Limit_Line));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -361,37 +361,37 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureCircleLimitCheck(int Channel, bool Ripple_Check)
 		{
-			int num = PInvoke.ConfigureCircleLimitCheck(_handle, Channel, Convert.ToUInt16(Ripple_Check));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureCircleLimitCheck(_handle, Channel, Convert.ToUInt16(Ripple_Check));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureCircleLimitLine(int Channel, double Center_X, double Center_Y, double Radius)
 		{
-			int num = PInvoke.ConfigureCircleLimitLine(_handle, Channel, Center_X, Center_Y, Radius);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureCircleLimitLine(_handle, Channel, Center_X, Center_Y, Radius);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int QueryCircleLimitCheckResult(int Channel, out int Circle_Limit_Check_Result)
 		{
-			int num = PInvoke.QueryCircleLimitCheckResult(_handle, Channel, out Circle_Limit_Check_Result);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryCircleLimitCheckResult(_handle, Channel, out Circle_Limit_Check_Result);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ClearCircleLimitCheckResult(int Channel)
 		{
-			int num = PInvoke.ClearCircleLimitCheckResult(_handle, Channel);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ClearCircleLimitCheckResult(_handle, Channel);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerState(int Channel__Trace_, int Marker, bool Marker_State)
 		{
-			int num = PInvoke.ConfigureMarkerState(_handle, Channel__Trace_, Marker, Convert.ToUInt16(Marker_State));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerState(_handle, Channel__Trace_, Marker, Convert.ToUInt16(Marker_State));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -399,9 +399,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureMarker(int Channel__Trace_, int Marker, bool Marker_State, double Marker_Stimulus)
 		{
-			int num = PInvoke.ConfigureMarker(_handle, Channel__Trace_, Marker, Convert.ToUInt16(Marker_State), Marker_Stimulus);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarker(_handle, Channel__Trace_, Marker, Convert.ToUInt16(Marker_State), Marker_Stimulus);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -410,100 +410,100 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int QueryMarkerResponse(int Channel__Trace_, int Marker, double[] Marker_Response)
 		{
-			int num = PInvoke.QueryMarkerResponse(_handle, Channel__Trace_, Marker, Marker_Response);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryMarkerResponse(_handle, Channel__Trace_, Marker, Marker_Response);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureReferenceMarker(int Channel__Trace_, int Marker, bool Reference_Marker_State, double Reference_Marker_Stimulus)
 		{
-			int num = PInvoke.ConfigureReferenceMarker(_handle, Channel__Trace_, Marker, Convert.ToUInt16(Reference_Marker_State), Reference_Marker_Stimulus);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureReferenceMarker(_handle, Channel__Trace_, Marker, Convert.ToUInt16(Reference_Marker_State), Reference_Marker_Stimulus);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int QueryReferenceMarkerResponse(int Channel__Trace_, int Marker, out double Reference_Marker_Response)
 		{
-			int num = PInvoke.QueryReferenceMarkerResponse(_handle, Channel__Trace_, Marker, out Reference_Marker_Response);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryReferenceMarkerResponse(_handle, Channel__Trace_, Marker, out Reference_Marker_Response);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerDeltaMode(int Channel__Trace_, int Marker, bool Delta_Marker_State)
 		{
-			int num = PInvoke.ConfigureMarkerDeltaMode(_handle, Channel__Trace_, Marker, Convert.ToUInt16(Delta_Marker_State));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerDeltaMode(_handle, Channel__Trace_, Marker, Convert.ToUInt16(Delta_Marker_State));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int SetAllMarkersOff(int Channel__Trace_)
 		{
-			int num = PInvoke.SetAllMarkersOff(_handle, Channel__Trace_);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.SetAllMarkersOff(_handle, Channel__Trace_);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerInfoFieldPosition(int Channel, int Horizontal_Position, int Vertical_Position)
 		{
-			int num = PInvoke.ConfigureMarkerInfoFieldPosition(_handle, Channel, Horizontal_Position, Vertical_Position);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerInfoFieldPosition(_handle, Channel, Horizontal_Position, Vertical_Position);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerProperties(int Channel, int Marker, int Marker_Type, string Marker_Name, int Discrete_Mode, int Fixed_Marker)
 		{
-			int num = PInvoke.ConfigureMarkerProperties(_handle, Channel, Marker, Marker_Type, Marker_Name, Discrete_Mode, Fixed_Marker);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerProperties(_handle, Channel, Marker, Marker_Type, Marker_Name, Discrete_Mode, Fixed_Marker);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int MarkerSearch(int Channel, int Marker, int Search)
 		{
-			int num = PInvoke.MarkerSearch(_handle, Channel, Marker, Search);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.MarkerSearch(_handle, Channel, Marker, Search);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int MarkerTargetSearch(int Channel, int Marker, int Search)
 		{
-			int num = PInvoke.MarkerTargetSearch(_handle, Channel, Marker, Search);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.MarkerTargetSearch(_handle, Channel, Marker, Search);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerTargetValue(int Channel, int Marker, double Target_Value)
 		{
-			int num = PInvoke.ConfigureMarkerTargetValue(_handle, Channel, Marker, Target_Value);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerTargetValue(_handle, Channel, Marker, Target_Value);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerTargetFormat(int Channel, int Marker, int Target_Format)
 		{
-			int num = PInvoke.ConfigureMarkerTargetFormat(_handle, Channel, Marker, Target_Format);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerTargetFormat(_handle, Channel, Marker, Target_Format);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int MarkerBandfilterSearch(int Channel)
 		{
-			int num = PInvoke.MarkerBandfilterSearch(_handle, Channel);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.MarkerBandfilterSearch(_handle, Channel);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerBandfilterSearchMode(int Channel, int Search_Mode)
 		{
-			int num = PInvoke.ConfigureMarkerBandfilterSearchMode(_handle, Channel, Search_Mode);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerBandfilterSearchMode(_handle, Channel, Search_Mode);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerxdBBandwidth(int Channel, double x_dB_Bandwidth)
 		{
-			int num = PInvoke.ConfigureMarkerxdBBandwidth(_handle, Channel, x_dB_Bandwidth);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerxdBBandwidth(_handle, Channel, x_dB_Bandwidth);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -512,30 +512,30 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int QueryMarkerBandfilterResults(int Channel, out double Bandwidth, out double Center_Stimulus, out double Quality_Factor, out double Loss, out double Lower_Edge, out double Upper_Edge)
 		{
-			int num = PInvoke.QueryMarkerBandfilterResults(_handle, Channel, out Bandwidth, out Center_Stimulus, out Quality_Factor, out Loss, out Lower_Edge, out Upper_Edge);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryMarkerBandfilterResults(_handle, Channel, out Bandwidth, out Center_Stimulus, out Quality_Factor, out Loss, out Lower_Edge, out Upper_Edge);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerBandfilterSearchResultState(int Channel, bool Search_Results, int Horizontal_Position, int Vertical_Position)
 		{
-			int num = PInvoke.ConfigureMarkerBandfilterSearchResultState(_handle, Channel, Convert.ToUInt16(Search_Results), Horizontal_Position, Vertical_Position);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerBandfilterSearchResultState(_handle, Channel, Convert.ToUInt16(Search_Results), Horizontal_Position, Vertical_Position);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerTracking(int Channel, int Marker, bool Marker_Tracking)
 		{
-			int num = PInvoke.ConfigureMarkerTracking(_handle, Channel, Marker, Convert.ToUInt16(Marker_Tracking));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerTracking(_handle, Channel, Marker, Convert.ToUInt16(Marker_Tracking));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMarkerSearchRange(int Channel, int Marker, int Search_Range, double Start, double Stop)
 		{
-			int num = PInvoke.ConfigureMarkerSearchRange(_handle, Channel, Marker, Search_Range, Start, Stop);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMarkerSearchRange(_handle, Channel, Marker, Search_Range, Start, Stop);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -544,9 +544,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int QueryMarkerSearchResults(int Channel, int Marker, out double Marker_Stimulus, double[] Marker_Response)
 		{
-			int num = PInvoke.QueryMarkerSearchResults(_handle, Channel, Marker, out Marker_Stimulus, Marker_Response);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryMarkerSearchResults(_handle, Channel, Marker, out Marker_Stimulus, Marker_Response);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -554,23 +554,23 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureSweepRangeToMarker(int Channel, int Marker, int Set_By_Marker)
 		{
-			int num = PInvoke.ConfigureSweepRangeToMarker(_handle, Channel, Marker, Set_By_Marker);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureSweepRangeToMarker(_handle, Channel, Marker, Set_By_Marker);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureFrequencyStartStop(int Channel, double Start_Frequency, double Stop_Frequency)
 		{
-			int num = PInvoke.ConfigureFrequencyStartStop(_handle, Channel, Start_Frequency, Stop_Frequency);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureFrequencyStartStop(_handle, Channel, Start_Frequency, Stop_Frequency);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureFrequencyCenterSpan(int Channel, double Center_Frequency, double Span)
 		{
-			int num = PInvoke.ConfigureFrequencyCenterSpan(_handle, Channel, Center_Frequency, Span);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureFrequencyCenterSpan(_handle, Channel, Center_Frequency, Span);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -579,37 +579,37 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureFrequencyMinMax(int Channel, int Frequency, int Type)
 		{
-			int num = PInvoke.ConfigureFrequencyMinMax(_handle, Channel, Frequency, Type);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureFrequencyMinMax(_handle, Channel, Frequency, Type);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigurePower(int Channel, double Power)
 		{
-			int num = PInvoke.ConfigurePower(_handle, Channel, Power);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigurePower(_handle, Channel, Power);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigurePowerStartStop(int Channel, double Start_Power, double Stop_Power)
 		{
-			int num = PInvoke.ConfigurePowerStartStop(_handle, Channel, Start_Power, Stop_Power);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigurePowerStartStop(_handle, Channel, Start_Power, Stop_Power);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureCWFrequency(int Channel, double CW_Frequency)
 		{
-			int num = PInvoke.ConfigureCWFrequency(_handle, Channel, CW_Frequency);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureCWFrequency(_handle, Channel, CW_Frequency);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureSourcePort(int Channel, int Source_Port)
 		{
-			int num = PInvoke.ConfigureSourcePort(_handle, Channel, Source_Port);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureSourcePort(_handle, Channel, Source_Port);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -618,30 +618,30 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int QueryFrequencyRange(int Range, out double Frequency)
 		{
-			int num = PInvoke.QueryFrequencyRange(_handle, Range, out Frequency);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.QueryFrequencyRange(_handle, Range, out Frequency);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureTimeDomainStartStopTime(int Channel, double Start_Time, double Stop_Time)
 		{
-			int num = PInvoke.ConfigureTimeDomainStartStopTime(_handle, Channel, Start_Time, Stop_Time);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureTimeDomainStartStopTime(_handle, Channel, Start_Time, Stop_Time);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureTimeDomainCenterSpanTime(int Channel, double Center_Time, double Time_Span)
 		{
-			int num = PInvoke.ConfigureTimeDomainCenterSpanTime(_handle, Channel, Center_Time, Time_Span);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureTimeDomainCenterSpanTime(_handle, Channel, Center_Time, Time_Span);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureTimeDomainXAxisScaling(int Channel, int X_Axis_Scaling)
 		{
-			int num = PInvoke.ConfigureTimeDomainXAxisScaling(_handle, Channel, X_Axis_Scaling);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureTimeDomainXAxisScaling(_handle, Channel, X_Axis_Scaling);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -649,51 +649,51 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureRFState(bool RF_State)
 		{
-			int num = PInvoke.ConfigureRFState(_handle, Convert.ToUInt16(RF_State));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureRFState(_handle, Convert.ToUInt16(RF_State));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureBandwidth(int Channel, double Bandwidth, int Filter_Selectivity)
 		{
-			int num = PInvoke.ConfigureBandwidth(_handle, Channel, Bandwidth, Filter_Selectivity);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureBandwidth(_handle, Channel, Bandwidth, Filter_Selectivity);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureAverageMode(int Channel, int Mode)
 		{
-			int num = PInvoke.ConfigureAverageMode(_handle, Channel, Mode);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureAverageMode(_handle, Channel, Mode);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureAverage(int Channel, bool Average_State, int Average_Factor)
 		{
-			int num = PInvoke.ConfigureAverage(_handle, Channel, Convert.ToUInt16(Average_State), Average_Factor);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureAverage(_handle, Channel, Convert.ToUInt16(Average_State), Average_Factor);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int RestartAverage(int Channel)
 		{
-			int num = PInvoke.RestartAverage(_handle, Channel);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.RestartAverage(_handle, Channel);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureSweepNumberOfPoints(int Channel, int Number_Of_Points)
 		{
-			int num = PInvoke.ConfigureSweepNumberOfPoints(_handle, Channel, Number_Of_Points);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureSweepNumberOfPoints(_handle, Channel, Number_Of_Points);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureFrequencyStepSize(int Channel, double Step_Size)
 		{
-			int num = PInvoke.ConfigureFrequencyStepSize(_handle, Channel, Step_Size);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureFrequencyStepSize(_handle, Channel, Step_Size);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -702,16 +702,16 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureSweepTime(int Channel, bool Auto_Sweep_Time, double Sweep_Time)
 		{
-			int num = PInvoke.ConfigureSweepTime(_handle, Channel, Convert.ToUInt16(Auto_Sweep_Time), Sweep_Time);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureSweepTime(_handle, Channel, Convert.ToUInt16(Auto_Sweep_Time), Sweep_Time);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureSweepMeasDelay(int Channel, double Meas_Delay)
 		{
-			int num = PInvoke.ConfigureSweepMeasDelay(_handle, Channel, Meas_Delay);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureSweepMeasDelay(_handle, Channel, Meas_Delay);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -719,16 +719,16 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureSweepMeasDelayInsertionPoint(int Channel, int Insertion_Point)
 		{
-			int num = PInvoke.ConfigureSweepMeasDelayInsertionPoint(_handle, Channel, Insertion_Point);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureSweepMeasDelayInsertionPoint(_handle, Channel, Insertion_Point);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureSweepType(int Channel, int Sweep_Type)
 		{
-			int num = PInvoke.ConfigureSweepType(_handle, Channel, Sweep_Type);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureSweepType(_handle, Channel, Sweep_Type);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -736,9 +736,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureSweepStimulusAxis(int Channel, int Sweep_Axis_Type, string Scale)
 		{
-			int num = PInvoke.ConfigureSweepStimulusAxis(_handle, Channel, Sweep_Axis_Type, Scale);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureSweepStimulusAxis(_handle, Channel, Sweep_Axis_Type, Scale);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -747,30 +747,30 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int ConfigureAcquisition(int Channel, int Continuous_Sweep_Scope, bool Sweep_Mode_Continuous, int Sweep_Count, int Single_Sweep_Scope)
 		{
-			int num = PInvoke.ConfigureAcquisition(_handle, Channel, Continuous_Sweep_Scope, Convert.ToUInt16(Sweep_Mode_Continuous), Sweep_Count, Single_Sweep_Scope);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureAcquisition(_handle, Channel, Continuous_Sweep_Scope, Convert.ToUInt16(Sweep_Mode_Continuous), Sweep_Count, Single_Sweep_Scope);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int RestartSweep(int Channel, int Sweep_Scope)
 		{
-			int num = PInvoke.RestartSweep(_handle, Channel, Sweep_Scope);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.RestartSweep(_handle, Channel, Sweep_Scope);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int ConfigureMeasurementInChannel(int Channel, int Channel_Scope, bool Enable_Sweep)
 		{
-			int num = PInvoke.ConfigureMeasurementInChannel(_handle, Channel, Channel_Scope, Convert.ToUInt16(Enable_Sweep));
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.ConfigureMeasurementInChannel(_handle, Channel, Channel_Scope, Convert.ToUInt16(Enable_Sweep));
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		public int SendTrigger()
 		{
-			int num = PInvoke.SendTrigger(_handle);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.SendTrigger(_handle);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -779,9 +779,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int SendTriggerWaitOPC(int Timeout)
 		{
-			int num = PInvoke.SendTriggerWaitOPC(_handle, Timeout);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.SendTriggerWaitOPC(_handle, Timeout);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -790,9 +790,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int InsertNewSegment(int Channel, int Segment, double Start_Frequency, double Stop_Frequency, int Number_Of_Points, double Power, int Sweep_Time_Select, double Time, double Point_Delay, double Meas_Bandwidth, int Local_Oscillator_Frequency)
 		{
-			int num = PInvoke.InsertNewSegment(_handle, Channel, Segment, Start_Frequency, Stop_Frequency, Number_Of_Points, Power, Sweep_Time_Select, Time, Point_Delay, Meas_Bandwidth, Local_Oscillator_Frequency);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.InsertNewSegment(_handle, Channel, Segment, Start_Frequency, Stop_Frequency, Number_Of_Points, Power, Sweep_Time_Select, Time, Point_Delay, Meas_Bandwidth, Local_Oscillator_Frequency);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -800,9 +800,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int RedefineSegment(int Channel, int Segment, double Start_Frequency, double Stop_Frequency, int Number_Of_Points, double Power, int Sweep_Time_Select, double Time, double Point_Delay, double Meas_Bandwidth, int Local_Oscillator_Frequency)
 		{
-			int num = PInvoke.RedefineSegment(_handle, Channel, Segment, Start_Frequency, Stop_Frequency, Number_Of_Points, Power, Sweep_Time_Select, Time, Point_Delay, Meas_Bandwidth, Local_Oscillator_Frequency);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.RedefineSegment(_handle, Channel, Segment, Start_Frequency, Stop_Frequency, Number_Of_Points, Power, Sweep_Time_Select, Time, Point_Delay, Meas_Bandwidth, Local_Oscillator_Frequency);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 
 		/// <summary>
@@ -811,9 +811,9 @@ namespace InstrumentDrivers
 		/// </summary>
 		public int AddNewSegment(int Channel, int Segment)
 		{
-			int num = PInvoke.AddNewSegment(_handle, Channel, Segment);
-			PInvoke.TestForError(_handle, num);
-			return num;
+			int coreStatus = PInvoke.AddNewSegment(_handle, Channel, Segment);
+			PInvoke.TestForError(_handle, coreStatus);
+			return coreStatus;
 		}
 	}
 }
