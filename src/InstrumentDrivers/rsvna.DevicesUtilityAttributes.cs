@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
-using System.Windows.Forms;
 
 namespace InstrumentDrivers
 {
@@ -110,13 +109,13 @@ namespace InstrumentDrivers
             // The driver returns booleans as 16-bit values. They are converted before the status
             // check so both out parameters are assigned on every path, and any nonzero value reads
             // as true.
-            ushort FSM_internal;
-            ushort RF_internal;
+            ushort Fast_Sweep_Mode_internal;
+            ushort Reference_Frequency_internal;
             // No sizes are passed for the four StringBuilders. Each must already have capacity for
             // the longest value the driver may write into it.
-            int coreStatus = PInvoke.QueryExternalGenerator(_handle, Generator_Number, Generator_Name, Generator_Type, Interface_Type, Interface_Address, out FSM_internal, out RF_internal);
-            Fast_Sweep_Mode = Convert.ToBoolean(FSM_internal);
-            Reference_Frequency = Convert.ToBoolean(RF_internal);
+            int coreStatus = PInvoke.QueryExternalGenerator(_handle, Generator_Number, Generator_Name, Generator_Type, Interface_Type, Interface_Address, out Fast_Sweep_Mode_internal, out Reference_Frequency_internal);
+            Fast_Sweep_Mode = Convert.ToBoolean(Fast_Sweep_Mode_internal);
+            Reference_Frequency = Convert.ToBoolean(Reference_Frequency_internal);
             PInvoke.TestForError(_handle, coreStatus);
             return coreStatus;
         }

@@ -3636,13 +3636,13 @@ namespace InstrumentDrivers
 		public static extern int close(
 			HandleRef Instrument_Handle);
 		/// <summary>
-		/// Error_Message_2 has no size argument, so it must be preallocated.
+		/// Error_Message has no size argument, so it must be preallocated.
 		/// </summary>
 		[DllImport("rsvna_64.dll", EntryPoint="rsvna_error_message", CallingConvention=CallingConvention.StdCall)]
 		public static extern int error_message(
 			HandleRef Instrument_Handle,
 			System.Int32 Error_Code,
-			System.Text.StringBuilder Error_Message_2);
+			System.Text.StringBuilder Error_Message);
 		[DllImport("rsvna_64.dll", EntryPoint="rsvna_GetAttributeViInt32", CallingConvention=CallingConvention.StdCall)]
 		public static extern int GetAttributeViInt32(
 			HandleRef Instrument_Handle,
